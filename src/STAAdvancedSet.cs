@@ -15,7 +15,7 @@ namespace GP_5890_WIFI_SetTool
         public const UInt32 WIFI_CONNECTCMDING = 0x03;
         public const UInt32 WIFI_CONNECTCMDFINISH = 0x04;
         public const UInt32 WIFI_DISCONNECT = 0xFF;
-        string[] AT_WSMAC_cmd = { "AT+SOCKB=","8888,","","\r" };
+        string[] AT_WSMAC_cmd = { "AT+WSMAC=","8888,","","\r" };
         string AT_TCPTO_cmd = "";
         string AT_MAXSK_cmd = "";
         string[] AT_SOCKB_cmd = { "AT+SOCKB=","","9200,","","\r" };
