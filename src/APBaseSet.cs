@@ -190,8 +190,7 @@ namespace GP_5890_WIFI_SetTool
 
         private void tbAP_SSID_TextChanged(object sender, EventArgs e)
         {
-            // The trailing comma is added here, so an empty SSID still becomes ",". Slot 0 stays
-            // empty in that case because pss is cleared only on a non-ASCII hit.
+            // The trailing comma is added here, so an empty SSID still becomes ",".
             string pss = this.tbAP_SSID.Text + ",";
             // The check runs over the text plus the appended comma, so the comma is tested too.
             // Any character above 0x7F clears the box. That clear raises TextChanged again with
@@ -206,10 +205,8 @@ namespace GP_5890_WIFI_SetTool
                     break;
                 }
             }
-            // If pss is only "," (an empty box), this test is false and the prefix is still set. A
-            // blank SSID therefore sends "AT+WAP=" with an empty name unless the non-ASCII path
-            // cleared it.
-            if (pss == "")
+            // An empty box, deleted or cleared after a non-ASCII hit, leaves the command off.
+            if (this.tbAP_SSID.Text == "")
             {
                 apBaseSet_cmdList[1][0] = "";
             }
@@ -424,10 +421,10 @@ namespace GP_5890_WIFI_SetTool
                 lbAP_CSPort.Location = new System.Drawing.Point(6, 84);
                 numUpDownAP_CSPort.Location = new System.Drawing.Point(70, 81);
                 // In SERVER mode the command is always armed, even with no IP typed. Slot 4 then
-                // takes the CS IP box text, or the fixed address when the local IP box is empty.
+                // takes the CS IP box text, or the fixed address when that box is empty.
                 apBaseSet_cmdList[5][0] = AT_NETP_cmd[0];
 
-                if (tbAP_WiFiIPAddress.Text != "")
+                if (tbAP_CSIP.Text != "")
                     apBaseSet_cmdList[5][4] = tbAP_CSIP.Text;
                 else
                     apBaseSet_cmdList[5][4] = "192.168.123.100";
