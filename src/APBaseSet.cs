@@ -291,13 +291,12 @@ namespace GP_5890_WIFI_SetTool
         }
 
         /// <summary>
-        /// The IP and mask handlers share slot 0 of row 3, and whichever box changed last decides
-        /// it. Clearing one box drops the command even if the other still holds text, while filling
-        /// one restores it.
+        /// The IP and mask handlers share slot 0 of row 3. The command is set only while both
+        /// boxes hold text, so clearing either one drops it.
         /// </summary>
         private void tbAP_WiFiIPAddress_TextChanged(object sender, EventArgs e)
         {
-            if (tbAP_WiFiIPAddress.Text != "")
+            if (tbAP_WiFiIPAddress.Text != "" && tbAP_WiFiMask.Text != "")
             {
                 apBaseSet_cmdList[3][0] = AT_LANN_cmd[0];
             }
@@ -318,7 +317,7 @@ namespace GP_5890_WIFI_SetTool
 
         private void tbAP_WiFiMask_TextChanged(object sender, EventArgs e)
         {
-            if (tbAP_WiFiMask.Text != "")
+            if (tbAP_WiFiIPAddress.Text != "" && tbAP_WiFiMask.Text != "")
             {
                 apBaseSet_cmdList[3][0] = AT_LANN_cmd[0];
             }
@@ -400,13 +399,18 @@ namespace GP_5890_WIFI_SetTool
                 return;
             }
             // Index 1 is CLIENT. Only then is the server IP box shown, and the port controls move
-            // right to make room for it.
+            // right to make room for it. The command waits for a server IP, as the IP box's
+            // handler does.
             if (cbAP_CS.SelectedIndex == 1)
             {
                 lbAP_CSIP.Visible = true;
                 tbAP_CSIP.Visible = true;
                 lbAP_CSPort.Location = new System.Drawing.Point(196, 84);
                 numUpDownAP_CSPort.Location = new System.Drawing.Point(237, 81);
+                if (tbAP_CSIP.Text != "")
+                    apBaseSet_cmdList[5][0] = AT_NETP_cmd[0];
+                else
+                    apBaseSet_cmdList[5][0] = "";
                 apBaseSet_cmdList[5][4] = this.tbAP_CSIP.Text;
                 lbAP_CSIP.Text = "服务器IP:";
                 if (cbAP_Protocol.SelectedIndex == 0)

@@ -290,12 +290,14 @@ namespace GP_5890_WIFI_SetTool
         private void tbSTA_MacAddress_Enter(object sender,EventArgs e)
         {
             // Only an empty field gets a random value: six bytes give twelve hex digits, for
-            // example 0x0A becomes "0A".
+            // example 0x0A becomes "0A". The first byte's multicast bit is cleared.
             if (tbSTA_MacAddress.Text == "")
             {
                 System.Security.Cryptography.RNGCryptoServiceProvider rng = new System.Security.Cryptography.RNGCryptoServiceProvider();
                 byte[] data = new byte[6];
                 rng.GetBytes(data);
+                rng.Dispose();
+                data[0] &= 0xFE;
                 string temp = "";
                 for (int i = 0; i < 6; i++)
                 {

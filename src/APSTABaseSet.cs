@@ -114,15 +114,15 @@ namespace GP_5890_WIFI_SetTool
                 tbSTA_WiFiIPAddress.Visible = true;
                 tbSTA_WiFiMask.Visible = true;
                 tbSTA_WiFiGateway.Visible = true;
-                // Each check overwrites the prefix, so only the gateway's emptiness decides it in
-                // the end.
+                // Each check overwrites the prefix, so the last one, which asks for all three
+                // boxes, decides it in the end.
                 if (tbSTA_WiFiIPAddress.Text != "") apstaBaseSet_cmdList[8][0] = AT_WANN_cmd[0];
                 else apstaBaseSet_cmdList[8][0] = "";
                 apstaBaseSet_cmdList[8][2] = tbSTA_WiFiIPAddress.Text + ",";
                 if (tbSTA_WiFiMask.Text != "") apstaBaseSet_cmdList[8][0] = AT_WANN_cmd[0];
                 else apstaBaseSet_cmdList[8][0] = "";
                 apstaBaseSet_cmdList[8][3] = tbSTA_WiFiMask.Text + ",";
-                if (tbSTA_WiFiGateway.Text != "") apstaBaseSet_cmdList[8][0] = AT_WANN_cmd[0];
+                if (tbSTA_WiFiIPAddress.Text != "" && tbSTA_WiFiMask.Text != "" && tbSTA_WiFiGateway.Text != "") apstaBaseSet_cmdList[8][0] = AT_WANN_cmd[0];
                 else apstaBaseSet_cmdList[8][0] = "";
                 apstaBaseSet_cmdList[8][4] = tbSTA_WiFiGateway.Text;
             }
@@ -154,7 +154,7 @@ namespace GP_5890_WIFI_SetTool
         {
             // In DHCP mode these boxes are hidden, but any text change still rewrites slot 8 with
             // the box contents.
-            if (tbSTA_WiFiIPAddress.Text != "") apstaBaseSet_cmdList[8][0] = AT_WANN_cmd[0];
+            if (tbSTA_WiFiIPAddress.Text != "" && tbSTA_WiFiMask.Text != "" && tbSTA_WiFiGateway.Text != "") apstaBaseSet_cmdList[8][0] = AT_WANN_cmd[0];
             else apstaBaseSet_cmdList[8][0] = "";
             apstaBaseSet_cmdList[8][2] = tbSTA_WiFiIPAddress.Text+",";
         }
@@ -164,7 +164,7 @@ namespace GP_5890_WIFI_SetTool
         }
         private void tbSTA_WiFiMask_TextChanged(object sender, EventArgs e)
         {
-            if (tbSTA_WiFiMask.Text != "") apstaBaseSet_cmdList[8][0] = AT_WANN_cmd[0];
+            if (tbSTA_WiFiIPAddress.Text != "" && tbSTA_WiFiMask.Text != "" && tbSTA_WiFiGateway.Text != "") apstaBaseSet_cmdList[8][0] = AT_WANN_cmd[0];
             else apstaBaseSet_cmdList[8][0] = "";
             apstaBaseSet_cmdList[8][3] = tbSTA_WiFiMask.Text + ",";
         }
@@ -178,7 +178,7 @@ namespace GP_5890_WIFI_SetTool
         }
         private void tbSTA_WiFiGateway_TextChanged(object sender, EventArgs e)
         {
-            if (tbSTA_WiFiGateway.Text != "") apstaBaseSet_cmdList[8][0] = AT_WANN_cmd[0];
+            if (tbSTA_WiFiIPAddress.Text != "" && tbSTA_WiFiMask.Text != "" && tbSTA_WiFiGateway.Text != "") apstaBaseSet_cmdList[8][0] = AT_WANN_cmd[0];
             else apstaBaseSet_cmdList[8][0] = "";
             apstaBaseSet_cmdList[8][4] = tbSTA_WiFiGateway.Text;
         }

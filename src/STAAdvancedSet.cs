@@ -72,7 +72,8 @@ namespace GP_5890_WIFI_SetTool
 
         /// <summary>
         /// Fills an empty box with 6 random bytes written as 12 hex digits. PadLeft keeps a width
-        /// of two for each byte, so 0x0A gives "0A" and not "A".
+        /// of two for each byte, so 0x0A gives "0A" and not "A". The multicast bit of the first
+        /// byte is cleared, so the address is one a station can use.
         /// </summary>
         private void tbSTA_MacAddress_Enter(object sender, EventArgs e)
         {
@@ -81,6 +82,8 @@ namespace GP_5890_WIFI_SetTool
                 System.Security.Cryptography.RNGCryptoServiceProvider cryptRNG = new System.Security.Cryptography.RNGCryptoServiceProvider();
                 byte[] bytes = new byte[6];//字节数组用来存储随机数
                 cryptRNG.GetBytes(bytes);
+                cryptRNG.Dispose();
+                bytes[0] &= 0xFE;
                 string strValue = "";
                 for (int i = 0; i < 6; i++)  //循环生成六个随机数
                 {

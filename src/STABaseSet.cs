@@ -181,6 +181,8 @@ namespace GP_5890_WIFI_SetTool
                 lbSTA_CSPort.Location = new Point(196, 84);
                 numUpDownSTA_CSPort.Location = new Point(237, 81);
 
+                // The command waits for a server IP, as the IP box's handler does.
+                if (tbSTA_CSIP.Text != "") staBaseSet_cmdList[3][0] = AT_NETP_cmd[0]; else staBaseSet_cmdList[3][0] = "";
                 staBaseSet_cmdList[3][4] = tbSTA_CSIP.Text;
 
                 lbSTA_CSIP.Text = "服务器IP";
@@ -243,13 +245,13 @@ namespace GP_5890_WIFI_SetTool
                 tbSTA_WiFiIPAddress.Visible = true;
                 tbSTA_WiFiMask.Visible = true;
                 tbSTA_WiFiGateway.Visible = true;
-                // Each of the three checks overwrites the head, so in the end only the gateway box
-                // decides whether it is set.
+                // Each of the three checks overwrites the head, so in the end the last one, which
+                // asks for all three boxes, decides whether it is set.
                 if (tbSTA_WiFiIPAddress.Text != "") staBaseSet_cmdList[4][0] = AT_WANN_cmd[0]; else staBaseSet_cmdList[4][0] = "";
                 staBaseSet_cmdList[4][2] = tbSTA_WiFiIPAddress.Text + ",";
                 if (tbSTA_WiFiMask.Text != "") staBaseSet_cmdList[4][0] = AT_WANN_cmd[0]; else staBaseSet_cmdList[4][0] = "";
                 staBaseSet_cmdList[4][3] = tbSTA_WiFiMask.Text + ",";
-                if (tbSTA_WiFiGateway.Text != "") staBaseSet_cmdList[4][0] = AT_WANN_cmd[0]; else staBaseSet_cmdList[4][0] = "";
+                if (tbSTA_WiFiIPAddress.Text != "" && tbSTA_WiFiMask.Text != "" && tbSTA_WiFiGateway.Text != "") staBaseSet_cmdList[4][0] = AT_WANN_cmd[0]; else staBaseSet_cmdList[4][0] = "";
                 staBaseSet_cmdList[4][4] = tbSTA_WiFiGateway.Text;
             }
             else
@@ -278,7 +280,7 @@ namespace GP_5890_WIFI_SetTool
         }
         private void tbSTA_WiFiIPAddress_TextChanged(object sender, EventArgs e)
         {
-            if (tbSTA_WiFiIPAddress.Text != "") staBaseSet_cmdList[4][0] = AT_WANN_cmd[0]; else staBaseSet_cmdList[4][0] = "";
+            if (tbSTA_WiFiIPAddress.Text != "" && tbSTA_WiFiMask.Text != "" && tbSTA_WiFiGateway.Text != "") staBaseSet_cmdList[4][0] = AT_WANN_cmd[0]; else staBaseSet_cmdList[4][0] = "";
             staBaseSet_cmdList[4][2] = tbSTA_WiFiIPAddress.Text + ",";
         }
         private void tbSTA_WiFiMask_Enter(object sender, EventArgs e)
@@ -287,7 +289,7 @@ namespace GP_5890_WIFI_SetTool
         }
         private void tbSTA_WiFiMask_TextChanged(object sender, EventArgs e)
         {
-            if (tbSTA_WiFiMask.Text != "") staBaseSet_cmdList[4][0] = AT_WANN_cmd[0]; else staBaseSet_cmdList[4][0] = "";
+            if (tbSTA_WiFiIPAddress.Text != "" && tbSTA_WiFiMask.Text != "" && tbSTA_WiFiGateway.Text != "") staBaseSet_cmdList[4][0] = AT_WANN_cmd[0]; else staBaseSet_cmdList[4][0] = "";
             staBaseSet_cmdList[4][3] = tbSTA_WiFiMask.Text + ",";
         }
         private void tbSTA_WiFiGateway_Enter(object sender, EventArgs e)
@@ -301,7 +303,7 @@ namespace GP_5890_WIFI_SetTool
         }
         private void tbSTA_WiFiGateway_TextChanged(object sender, EventArgs e)
         {
-            if (tbSTA_WiFiGateway.Text != "") staBaseSet_cmdList[4][0] = AT_WANN_cmd[0]; else staBaseSet_cmdList[4][0] = "";
+            if (tbSTA_WiFiIPAddress.Text != "" && tbSTA_WiFiMask.Text != "" && tbSTA_WiFiGateway.Text != "") staBaseSet_cmdList[4][0] = AT_WANN_cmd[0]; else staBaseSet_cmdList[4][0] = "";
             staBaseSet_cmdList[4][4] = tbSTA_WiFiGateway.Text;
         }
 
