@@ -68,7 +68,7 @@ namespace GP_5890_WIFI_SetTool
             this.lbAP_UARTDataBits = new System.Windows.Forms.Label();
             this.cbAP_UARTBaudrate = new System.Windows.Forms.ComboBox();
             this.lbAP_UARTBaudrate = new System.Windows.Forms.Label();
-            this.tbAP_ReBoot = new System.Windows.Forms.Button();
+            this.btAP_ReBoot = new System.Windows.Forms.Button();
             this.gbAP_RELD = new System.Windows.Forms.GroupBox();
             this.lbAP_ReBoot = new System.Windows.Forms.Label();
             this.gbAP_WAMAC.SuspendLayout();
@@ -660,22 +660,22 @@ namespace GP_5890_WIFI_SetTool
             this.lbAP_UARTBaudrate.TabIndex = 8;
             this.lbAP_UARTBaudrate.Text = "波特率:";
             // 
-            // tbAP_ReBoot
+            // btAP_ReBoot
             // 
-            this.tbAP_ReBoot.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.tbAP_ReBoot.ForeColor = System.Drawing.Color.Black;
-            this.tbAP_ReBoot.Location = new System.Drawing.Point(6, 23);
-            this.tbAP_ReBoot.Name = "tbAP_ReBoot";
-            this.tbAP_ReBoot.Size = new System.Drawing.Size(87, 23);
-            this.tbAP_ReBoot.TabIndex = 33;
-            this.tbAP_ReBoot.Text = "立即恢复";
-            this.tbAP_ReBoot.UseVisualStyleBackColor = true;
-            this.tbAP_ReBoot.Click += new System.EventHandler(this.tbAP_ReBoot_Click);
+            this.btAP_ReBoot.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btAP_ReBoot.ForeColor = System.Drawing.Color.Black;
+            this.btAP_ReBoot.Location = new System.Drawing.Point(6, 23);
+            this.btAP_ReBoot.Name = "btAP_ReBoot";
+            this.btAP_ReBoot.Size = new System.Drawing.Size(87, 23);
+            this.btAP_ReBoot.TabIndex = 33;
+            this.btAP_ReBoot.Text = "立即恢复";
+            this.btAP_ReBoot.UseVisualStyleBackColor = true;
+            this.btAP_ReBoot.Click += new System.EventHandler(this.btAP_ReBoot_Click);
             // 
             // gbAP_RELD
             // 
             this.gbAP_RELD.Controls.Add(this.lbAP_ReBoot);
-            this.gbAP_RELD.Controls.Add(this.tbAP_ReBoot);
+            this.gbAP_RELD.Controls.Add(this.btAP_ReBoot);
             this.gbAP_RELD.Font = new System.Drawing.Font("微软雅黑", 9.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.gbAP_RELD.ForeColor = System.Drawing.Color.ForestGreen;
             this.gbAP_RELD.Location = new System.Drawing.Point(0, 723);
@@ -763,7 +763,7 @@ namespace GP_5890_WIFI_SetTool
         private System.Windows.Forms.Label lbAP_UARTDataBits;
         private System.Windows.Forms.ComboBox cbAP_UARTBaudrate;
         private System.Windows.Forms.CheckBox checkBoxAP_UARTF;
-        private System.Windows.Forms.Button tbAP_ReBoot;
+        private System.Windows.Forms.Button btAP_ReBoot;
         public System.Windows.Forms.GroupBox gbAP_RELD;
         private System.Windows.Forms.Label lbAP_ReBoot;
         private System.Windows.Forms.Label lbAP_WAMACNote;

@@ -317,7 +317,7 @@ namespace GP_5890_WIFI_SetTool
         /// <summary>
         /// 恢复出厂设置并重启
         /// </summary>
-        private void tbAP_ReBoot_Click(object sender, EventArgs e)
+        private void btAP_ReBoot_Click(object sender, EventArgs e)
         {
 
             // The cast requires this control's direct parent to be a GP5890wifiTool. A different

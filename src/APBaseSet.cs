@@ -52,9 +52,9 @@ namespace GP_5890_WIFI_SetTool
         private System.Windows.Forms.TextBox tbAP_SSID;
         private System.Windows.Forms.ComboBox cbAP_WiFiChannel;
         private System.Windows.Forms.ComboBox cbAP_WiFiMode;
-        private System.Windows.Forms.Label lbAP_WiFIChannel;
+        private System.Windows.Forms.Label lbAP_WiFiChannel;
         private System.Windows.Forms.Label lbAP_SSID;
-        private System.Windows.Forms.Label AP_WiFIMode;
+        private System.Windows.Forms.Label lbAP_WiFiMode;
         private System.Windows.Forms.GroupBox gbAP_WAKEY;
         public System.Windows.Forms.TextBox tbAP_PassWord;
         private System.Windows.Forms.ComboBox cbAP_Encry;
@@ -67,7 +67,7 @@ namespace GP_5890_WIFI_SetTool
         private System.Windows.Forms.Label lbAP_NETP;
         private System.Windows.Forms.Label lbAP_WAPNote;
         private System.Windows.Forms.Label lbAP_WAKEYNote;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lbAP_LANNNote;
         #endregion
 
         #region 构造函数
@@ -191,17 +191,17 @@ namespace GP_5890_WIFI_SetTool
         private void tbAP_SSID_TextChanged(object sender, EventArgs e)
         {
             // The trailing comma is added here, so an empty SSID still becomes ",".
-            string pss = this.tbAP_SSID.Text + ",";
+            string ssid = this.tbAP_SSID.Text + ",";
             // The check runs over the text plus the appended comma, so the comma is tested too.
             // Any character above 0x7F clears the box. That clear raises TextChanged again with
             // empty text, which also blanks the command prefix.
-            for (int i = 0; i < pss.Length; i++)
+            for (int i = 0; i < ssid.Length; i++)
             {
-                if (pss[i] > 0x7F)
+                if (ssid[i] > 0x7F)
                 {
                     MessageBox.Show("请输入ASCII码字符");
                     this.tbAP_SSID.Text = "";
-                    pss = "";
+                    ssid = "";
                     break;
                 }
             }
@@ -214,7 +214,7 @@ namespace GP_5890_WIFI_SetTool
                 apBaseSet_cmdList[1][0] = AT_WAP_cmd[0];
             // Row 1 becomes "AT+WAP=" + mode + "," + ssid + "," + channel + "\r". For example:
             // AT+WAP=11BGN,MyNet,CH1\r.
-            apBaseSet_cmdList[1][2] = pss;
+            apBaseSet_cmdList[1][2] = ssid;
         }
         #endregion
 
@@ -307,7 +307,7 @@ namespace GP_5890_WIFI_SetTool
         #endregion
 
         #region IP掩码
-        private void tbAP_IPMask_Enter(object sender, EventArgs e)
+        private void tbAP_WiFiMask_Enter(object sender, EventArgs e)
         {
             if (this.tbAP_WiFiMask.Text == "")
             {
@@ -488,7 +488,7 @@ namespace GP_5890_WIFI_SetTool
         #region 界面布局
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
+            this.lbAP_LANNNote = new System.Windows.Forms.Label();
             this.tbAP_WiFiMask = new System.Windows.Forms.TextBox();
             this.lbAP_WiFiMask = new System.Windows.Forms.Label();
             this.tbAP_WiFiIPAddress = new System.Windows.Forms.TextBox();
@@ -518,9 +518,9 @@ namespace GP_5890_WIFI_SetTool
             this.tbAP_SSID = new System.Windows.Forms.TextBox();
             this.cbAP_WiFiChannel = new System.Windows.Forms.ComboBox();
             this.cbAP_WiFiMode = new System.Windows.Forms.ComboBox();
-            this.lbAP_WiFIChannel = new System.Windows.Forms.Label();
+            this.lbAP_WiFiChannel = new System.Windows.Forms.Label();
             this.lbAP_SSID = new System.Windows.Forms.Label();
-            this.AP_WiFIMode = new System.Windows.Forms.Label();
+            this.lbAP_WiFiMode = new System.Windows.Forms.Label();
             this.gbAP_WAKEY = new System.Windows.Forms.GroupBox();
             this.lbAP_WAKEYNote = new System.Windows.Forms.Label();
             this.tbAP_PassWord = new System.Windows.Forms.TextBox();
@@ -541,7 +541,7 @@ namespace GP_5890_WIFI_SetTool
             // 
             // gbAP_LANN
             // 
-            gbAP_LANN.Controls.Add(this.label1);
+            gbAP_LANN.Controls.Add(this.lbAP_LANNNote);
             gbAP_LANN.Controls.Add(this.tbAP_WiFiMask);
             gbAP_LANN.Controls.Add(this.lbAP_WiFiMask);
             gbAP_LANN.Controls.Add(this.tbAP_WiFiIPAddress);
@@ -555,16 +555,16 @@ namespace GP_5890_WIFI_SetTool
             gbAP_LANN.TabStop = false;
             gbAP_LANN.Text = "AP网络参数设置";
             // 
-            // label1
+            // lbAP_LANNNote
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label1.ForeColor = System.Drawing.Color.DimGray;
-            this.label1.Location = new System.Drawing.Point(7, 49);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(363, 17);
-            this.label1.TabIndex = 17;
-            this.label1.Text = "设置WiFi模块的本地IP地址和子网掩码(若其中之一为空，则不设置)";
+            this.lbAP_LANNNote.AutoSize = true;
+            this.lbAP_LANNNote.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAP_LANNNote.ForeColor = System.Drawing.Color.DimGray;
+            this.lbAP_LANNNote.Location = new System.Drawing.Point(7, 49);
+            this.lbAP_LANNNote.Name = "lbAP_LANNNote";
+            this.lbAP_LANNNote.Size = new System.Drawing.Size(363, 17);
+            this.lbAP_LANNNote.TabIndex = 17;
+            this.lbAP_LANNNote.Text = "设置WiFi模块的本地IP地址和子网掩码(若其中之一为空，则不设置)";
             // 
             // tbAP_WiFiMask
             // 
@@ -575,7 +575,7 @@ namespace GP_5890_WIFI_SetTool
             this.tbAP_WiFiMask.Size = new System.Drawing.Size(118, 23);
             this.tbAP_WiFiMask.TabIndex = 18;
             this.tbAP_WiFiMask.TextChanged += new System.EventHandler(this.tbAP_WiFiMask_TextChanged);
-            this.tbAP_WiFiMask.Enter += new System.EventHandler(this.tbAP_IPMask_Enter);
+            this.tbAP_WiFiMask.Enter += new System.EventHandler(this.tbAP_WiFiMask_Enter);
             // 
             // lbAP_WiFiMask
             // 
@@ -892,9 +892,9 @@ namespace GP_5890_WIFI_SetTool
             this.gbAP_WAP.Controls.Add(this.tbAP_SSID);
             this.gbAP_WAP.Controls.Add(this.cbAP_WiFiChannel);
             this.gbAP_WAP.Controls.Add(this.cbAP_WiFiMode);
-            this.gbAP_WAP.Controls.Add(this.lbAP_WiFIChannel);
+            this.gbAP_WAP.Controls.Add(this.lbAP_WiFiChannel);
             this.gbAP_WAP.Controls.Add(this.lbAP_SSID);
-            this.gbAP_WAP.Controls.Add(this.AP_WiFIMode);
+            this.gbAP_WAP.Controls.Add(this.lbAP_WiFiMode);
             this.gbAP_WAP.Font = new System.Drawing.Font("微软雅黑", 9.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.gbAP_WAP.ForeColor = System.Drawing.Color.ForestGreen;
             this.gbAP_WAP.Location = new System.Drawing.Point(0, 103);
@@ -968,16 +968,16 @@ namespace GP_5890_WIFI_SetTool
             this.cbAP_WiFiMode.TabIndex = 7;
             this.cbAP_WiFiMode.SelectedIndexChanged += new System.EventHandler(this.cbAP_WiFiMode_SelectedIndexChanged);
             // 
-            // lbAP_WiFIChannel
+            // lbAP_WiFiChannel
             // 
-            this.lbAP_WiFIChannel.AutoSize = true;
-            this.lbAP_WiFIChannel.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbAP_WiFIChannel.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lbAP_WiFIChannel.Location = new System.Drawing.Point(192, 27);
-            this.lbAP_WiFIChannel.Name = "lbAP_WiFIChannel";
-            this.lbAP_WiFIChannel.Size = new System.Drawing.Size(57, 17);
-            this.lbAP_WiFIChannel.TabIndex = 10;
-            this.lbAP_WiFIChannel.Text = "Channel:";
+            this.lbAP_WiFiChannel.AutoSize = true;
+            this.lbAP_WiFiChannel.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAP_WiFiChannel.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lbAP_WiFiChannel.Location = new System.Drawing.Point(192, 27);
+            this.lbAP_WiFiChannel.Name = "lbAP_WiFiChannel";
+            this.lbAP_WiFiChannel.Size = new System.Drawing.Size(57, 17);
+            this.lbAP_WiFiChannel.TabIndex = 10;
+            this.lbAP_WiFiChannel.Text = "Channel:";
             // 
             // lbAP_SSID
             // 
@@ -990,16 +990,16 @@ namespace GP_5890_WIFI_SetTool
             this.lbAP_SSID.TabIndex = 8;
             this.lbAP_SSID.Text = "SSID:";
             // 
-            // AP_WiFIMode
+            // lbAP_WiFiMode
             // 
-            this.AP_WiFIMode.AutoSize = true;
-            this.AP_WiFIMode.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.AP_WiFIMode.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.AP_WiFIMode.Location = new System.Drawing.Point(6, 27);
-            this.AP_WiFIMode.Name = "AP_WiFIMode";
-            this.AP_WiFIMode.Size = new System.Drawing.Size(64, 17);
-            this.AP_WiFIMode.TabIndex = 6;
-            this.AP_WiFIMode.Text = "Wi-Fi模式:";
+            this.lbAP_WiFiMode.AutoSize = true;
+            this.lbAP_WiFiMode.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAP_WiFiMode.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lbAP_WiFiMode.Location = new System.Drawing.Point(6, 27);
+            this.lbAP_WiFiMode.Name = "lbAP_WiFiMode";
+            this.lbAP_WiFiMode.Size = new System.Drawing.Size(64, 17);
+            this.lbAP_WiFiMode.TabIndex = 6;
+            this.lbAP_WiFiMode.Text = "Wi-Fi模式:";
             // 
             // gbAP_WAKEY
             // 

@@ -18,7 +18,7 @@ namespace GP_5890_WIFI_SetTool
         private System.Windows.Forms.TextBox tbSTA_DNS;
         private System.Windows.Forms.Label lbSTA_DNS;
         private System.Windows.Forms.Label lbAPSTA_SetToBootNote;
-        private System.Windows.Forms.Button tbAPSTA_SetToBoot;
+        private System.Windows.Forms.Button btAPSTA_SetToBoot;
 
         private string[] AT_WSMAC_cmd = new string[] { "AT+WSMAC=", "8888,", "", "\r" };
         private string[] AT_WSDNS_cmd = new string[] { "AT+WSDNS=", "", "\r" };
@@ -46,7 +46,7 @@ namespace GP_5890_WIFI_SetTool
             this.tbSTA_DNS = new System.Windows.Forms.TextBox();
             this.lbSTA_DNS = new System.Windows.Forms.Label();
             this.lbAPSTA_SetToBootNote = new System.Windows.Forms.Label();
-            this.tbAPSTA_SetToBoot = new System.Windows.Forms.Button();
+            this.btAPSTA_SetToBoot = new System.Windows.Forms.Button();
             this.gbAP_WAMAC.SuspendLayout();
             this.gbAP_SOCKB.SuspendLayout();
             this.gbAP_RELD.SuspendLayout();
@@ -77,12 +77,12 @@ namespace GP_5890_WIFI_SetTool
             // 
             // gbAP_RELD
             // 
-            this.gbAP_RELD.Controls.Add(this.tbAPSTA_SetToBoot);
+            this.gbAP_RELD.Controls.Add(this.btAPSTA_SetToBoot);
             this.gbAP_RELD.Controls.Add(this.lbAPSTA_SetToBootNote);
             this.gbAP_RELD.Location = new System.Drawing.Point(0, 906);
             this.gbAP_RELD.Size = new System.Drawing.Size(420, 135);
             this.gbAP_RELD.Controls.SetChildIndex(this.lbAPSTA_SetToBootNote, 0);
-            this.gbAP_RELD.Controls.SetChildIndex(this.tbAPSTA_SetToBoot, 0);
+            this.gbAP_RELD.Controls.SetChildIndex(this.btAPSTA_SetToBoot, 0);
             // 
             // gbSTA_WSMAC
             // 
@@ -214,17 +214,17 @@ namespace GP_5890_WIFI_SetTool
             this.lbAPSTA_SetToBootNote.TabIndex = 38;
             this.lbAPSTA_SetToBootNote.Text = "复制用户配置参数到出厂配置设置。";
             // 
-            // tbAPSTA_SetToBoot
+            // btAPSTA_SetToBoot
             // 
-            this.tbAPSTA_SetToBoot.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.tbAPSTA_SetToBoot.ForeColor = System.Drawing.Color.Black;
-            this.tbAPSTA_SetToBoot.Location = new System.Drawing.Point(6, 78);
-            this.tbAPSTA_SetToBoot.Name = "tbAPSTA_SetToBoot";
-            this.tbAPSTA_SetToBoot.Size = new System.Drawing.Size(145, 23);
-            this.tbAPSTA_SetToBoot.TabIndex = 37;
-            this.tbAPSTA_SetToBoot.Text = "设置并保存为出厂设置";
-            this.tbAPSTA_SetToBoot.UseVisualStyleBackColor = true;
-            this.tbAPSTA_SetToBoot.Click += new System.EventHandler(this.tbAPSTA_SetToBoot_Click);
+            this.btAPSTA_SetToBoot.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btAPSTA_SetToBoot.ForeColor = System.Drawing.Color.Black;
+            this.btAPSTA_SetToBoot.Location = new System.Drawing.Point(6, 78);
+            this.btAPSTA_SetToBoot.Name = "btAPSTA_SetToBoot";
+            this.btAPSTA_SetToBoot.Size = new System.Drawing.Size(145, 23);
+            this.btAPSTA_SetToBoot.TabIndex = 37;
+            this.btAPSTA_SetToBoot.Text = "设置并保存为出厂设置";
+            this.btAPSTA_SetToBoot.UseVisualStyleBackColor = true;
+            this.btAPSTA_SetToBoot.Click += new System.EventHandler(this.btAPSTA_SetToBoot_Click);
             // 
             // APSTAAdvancedSet
             // 
@@ -339,7 +339,7 @@ namespace GP_5890_WIFI_SetTool
                 apstaAdvancedSet_cmdList[6][0] = temp;
             apstaAdvancedSet_cmdList[6][1] = temp;
         }
-        private void tbAPSTA_SetToBoot_Click(object sender, EventArgs e)
+        private void btAPSTA_SetToBoot_Click(object sender, EventArgs e)
         {
             // This cast throws if the panel is hosted under any other parent.
             GP5890wifiTool temp_parent = (GP5890wifiTool)(object)Parent;

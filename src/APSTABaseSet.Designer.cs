@@ -31,11 +31,11 @@ namespace GP_5890_WIFI_SetTool
             this.tbSTA_SSID = new System.Windows.Forms.TextBox();
             this.lbSTA_SSID = new System.Windows.Forms.Label();
             this.gbSTA_WSKEY = new System.Windows.Forms.GroupBox();
-            this.lbSTA_WAKEYNote = new System.Windows.Forms.Label();
+            this.lbSTA_WSKEYNote = new System.Windows.Forms.Label();
             this.tbSTA_PassWord = new System.Windows.Forms.TextBox();
             this.cbSTA_Encry = new System.Windows.Forms.ComboBox();
             this.cbSTA_Auth = new System.Windows.Forms.ComboBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lbSTA_Encry = new System.Windows.Forms.Label();
             this.lbSTA_PassWord = new System.Windows.Forms.Label();
             this.lbSTA_Auth = new System.Windows.Forms.Label();
             System.Windows.Forms.GroupBox gbSTA_WANN;
@@ -218,11 +218,11 @@ namespace GP_5890_WIFI_SetTool
             // 
             // gbSTA_WSKEY
             // 
-            this.gbSTA_WSKEY.Controls.Add(this.lbSTA_WAKEYNote);
+            this.gbSTA_WSKEY.Controls.Add(this.lbSTA_WSKEYNote);
             this.gbSTA_WSKEY.Controls.Add(this.tbSTA_PassWord);
             this.gbSTA_WSKEY.Controls.Add(this.cbSTA_Encry);
             this.gbSTA_WSKEY.Controls.Add(this.cbSTA_Auth);
-            this.gbSTA_WSKEY.Controls.Add(this.label2);
+            this.gbSTA_WSKEY.Controls.Add(this.lbSTA_Encry);
             this.gbSTA_WSKEY.Controls.Add(this.lbSTA_PassWord);
             this.gbSTA_WSKEY.Controls.Add(this.lbSTA_Auth);
             this.gbSTA_WSKEY.Font = new System.Drawing.Font("微软雅黑", 9.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -235,16 +235,16 @@ namespace GP_5890_WIFI_SetTool
             this.gbSTA_WSKEY.TabStop = false;
             this.gbSTA_WSKEY.Text = "STA加密参数设置";
             // 
-            // lbSTA_WAKEYNote
+            // lbSTA_WSKEYNote
             // 
-            this.lbSTA_WAKEYNote.AutoSize = true;
-            this.lbSTA_WAKEYNote.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbSTA_WAKEYNote.ForeColor = System.Drawing.Color.DimGray;
-            this.lbSTA_WAKEYNote.Location = new System.Drawing.Point(6, 78);
-            this.lbSTA_WAKEYNote.Name = "lbSTA_WAKEYNote";
-            this.lbSTA_WAKEYNote.Size = new System.Drawing.Size(332, 34);
-            this.lbSTA_WAKEYNote.TabIndex = 16;
-            this.lbSTA_WAKEYNote.Text = "设置加密参数和密码等相关参数。密码长度最少8位,最大64位\r\n(若密码为空则不设置)";
+            this.lbSTA_WSKEYNote.AutoSize = true;
+            this.lbSTA_WSKEYNote.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSTA_WSKEYNote.ForeColor = System.Drawing.Color.DimGray;
+            this.lbSTA_WSKEYNote.Location = new System.Drawing.Point(6, 78);
+            this.lbSTA_WSKEYNote.Name = "lbSTA_WSKEYNote";
+            this.lbSTA_WSKEYNote.Size = new System.Drawing.Size(332, 34);
+            this.lbSTA_WSKEYNote.TabIndex = 16;
+            this.lbSTA_WSKEYNote.Text = "设置加密参数和密码等相关参数。密码长度最少8位,最大64位\r\n(若密码为空则不设置)";
             // 
             // tbSTA_PassWord
             // 
@@ -286,16 +286,16 @@ namespace GP_5890_WIFI_SetTool
             this.cbSTA_Auth.TabIndex = 7;
             this.cbSTA_Auth.SelectedIndexChanged += new System.EventHandler(this.cbSTA_Auth_SelectedIndexChanged);
             // 
-            // label2
+            // lbSTA_Encry
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label2.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label2.Location = new System.Drawing.Point(192, 27);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(59, 17);
-            this.label2.TabIndex = 10;
-            this.label2.Text = "加密算法:";
+            this.lbSTA_Encry.AutoSize = true;
+            this.lbSTA_Encry.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSTA_Encry.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lbSTA_Encry.Location = new System.Drawing.Point(192, 27);
+            this.lbSTA_Encry.Name = "lbSTA_Encry";
+            this.lbSTA_Encry.Size = new System.Drawing.Size(59, 17);
+            this.lbSTA_Encry.TabIndex = 10;
+            this.lbSTA_Encry.Text = "加密算法:";
             // 
             // lbSTA_PassWord
             // 
@@ -349,11 +349,11 @@ namespace GP_5890_WIFI_SetTool
         private System.Windows.Forms.TextBox tbSTA_SSID;
         private System.Windows.Forms.Label lbSTA_SSID;
         private System.Windows.Forms.GroupBox gbSTA_WSKEY;
-        private System.Windows.Forms.Label lbSTA_WAKEYNote;
+        private System.Windows.Forms.Label lbSTA_WSKEYNote;
         public System.Windows.Forms.TextBox tbSTA_PassWord;
         private System.Windows.Forms.ComboBox cbSTA_Encry;
         private System.Windows.Forms.ComboBox cbSTA_Auth;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lbSTA_Encry;
         private System.Windows.Forms.Label lbSTA_PassWord;
         private System.Windows.Forms.Label lbSTA_Auth;
         private System.Windows.Forms.TextBox tbSTA_WiFiGateway;

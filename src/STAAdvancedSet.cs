@@ -154,33 +154,33 @@ namespace GP_5890_WIFI_SetTool
         private void checkBoxSTA_TCPConnectCount_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxSTA_TCPConnectCount.Checked == true)
-                staAdvancedSet_cmdList[2][0] = "AT+MAXSK=" + numUpDownAP_TCPConnectCount.Value.ToString() + "\r";
+                staAdvancedSet_cmdList[2][0] = "AT+MAXSK=" + numUpDownSTA_TCPConnectCount.Value.ToString() + "\r";
             else
                 staAdvancedSet_cmdList[2][0] = "";
         }
 
-        private void numUpDownAP_TCPConnectCount_ValueChanged(object sender, EventArgs e)
+        private void numUpDownSTA_TCPConnectCount_ValueChanged(object sender, EventArgs e)
         {
             if (checkBoxSTA_TCPConnectCount.Checked == true)
-                staAdvancedSet_cmdList[2][0] = "AT+MAXSK=" + numUpDownAP_TCPConnectCount.Value.ToString() + "\r";
+                staAdvancedSet_cmdList[2][0] = "AT+MAXSK=" + numUpDownSTA_TCPConnectCount.Value.ToString() + "\r";
             else
                 staAdvancedSet_cmdList[2][0] = "";
         }
 
         private void cbSTA_SOCKBProtocol_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int strProtocolType = cbSTA_SOCKBProtocol.SelectedIndex;
+            int protocolType = cbSTA_SOCKBProtocol.SelectedIndex;
             // SelectedIndex is -1 when nothing is selected. In that case the handler leaves the
             // label and the slot unchanged.
-            if (strProtocolType < 0)
+            if (protocolType < 0)
                 return;
             else
             {
-                if (strProtocolType == 0)
+                if (protocolType == 0)
                     lbSTA_SOCKB.Text = "当前设置为TCP指定服务器的IP或者域名";
-                else if (strProtocolType == 1)
+                else if (protocolType == 1)
                     lbSTA_SOCKB.Text = "当前设置为UDP指定服务器的IP或者域名";
-                else if (strProtocolType == 2)
+                else if (protocolType == 2)
                     lbSTA_SOCKB.Text = "SOCKB在 当前模式具有IP地址、端口保存功能,WiFi模块自动保存\r" +
                         "最新收到的UDP数据包IP地址和端口,发送到新保存的IP地址和端口去,\r" +
                         "初始化情况下默认发送此设置的IP地址和端口。";
@@ -228,15 +228,15 @@ namespace GP_5890_WIFI_SetTool
         private void checkBoxSTA_SOCKBTimeOut_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxSTA_SOCKBTimeOut.Checked == true)
-                staAdvancedSet_cmdList[4][0] = "AT+TCPTOB=" + numUpDownAP_SOCKBTimeOut.Value.ToString() + "\r";
+                staAdvancedSet_cmdList[4][0] = "AT+TCPTOB=" + numUpDownSTA_SOCKBTimeOut.Value.ToString() + "\r";
             else
                 staAdvancedSet_cmdList[4][0] = "";
         }
 
-        private void numUpDownAP_SOCKBTimeOut_ValueChanged(object sender, EventArgs e)
+        private void numUpDownSTA_SOCKBTimeOut_ValueChanged(object sender, EventArgs e)
         {
             if (checkBoxSTA_SOCKBTimeOut.Checked == true)
-                staAdvancedSet_cmdList[4][0] = "AT+TCPTOB=" + numUpDownAP_SOCKBTimeOut.Value.ToString() + "\r";
+                staAdvancedSet_cmdList[4][0] = "AT+TCPTOB=" + numUpDownSTA_SOCKBTimeOut.Value.ToString() + "\r";
             else
                 staAdvancedSet_cmdList[4][0] = "";
         }
@@ -345,7 +345,7 @@ namespace GP_5890_WIFI_SetTool
         /// This requires the panel's direct Parent to be a GP5890wifiTool. Any other parent makes
         /// the cast throw InvalidCastException.
         /// </summary>
-        private void tbSTA_ReBoot_Click(object sender, EventArgs e)
+        private void btSTA_ReBoot_Click(object sender, EventArgs e)
         {
             GP5890wifiTool wifiTools = (GP5890wifiTool)this.Parent; //获取窗口控件的实例对象
             wifiTools.RecoverWiFiSet(); //调用窗体中定义的方法
@@ -378,12 +378,12 @@ namespace GP_5890_WIFI_SetTool
             this.gbSTA_TCPTOB = new System.Windows.Forms.GroupBox();
             this.checkBoxSTA_SOCKBTimeOut = new System.Windows.Forms.CheckBox();
             this.lbSTA_SOCKBTimeOutUnit = new System.Windows.Forms.Label();
-            this.numUpDownAP_SOCKBTimeOut = new System.Windows.Forms.NumericUpDown();
+            this.numUpDownSTA_SOCKBTimeOut = new System.Windows.Forms.NumericUpDown();
             this.gbSTA_MAXSK = new System.Windows.Forms.GroupBox();
             this.checkBoxSTA_TCPConnectCount = new System.Windows.Forms.CheckBox();
             this.lbSTA_MAXSKNote = new System.Windows.Forms.Label();
             this.lbSTA_TCPConnectCountUint = new System.Windows.Forms.Label();
-            this.numUpDownAP_TCPConnectCount = new System.Windows.Forms.NumericUpDown();
+            this.numUpDownSTA_TCPConnectCount = new System.Windows.Forms.NumericUpDown();
             this.gbSTA_SOCKB = new System.Windows.Forms.GroupBox();
             this.numUpDownSTA_SOCKBPort = new System.Windows.Forms.NumericUpDown();
             this.lbSTA_SOCKB = new System.Windows.Forms.Label();
@@ -406,7 +406,7 @@ namespace GP_5890_WIFI_SetTool
             this.lbSTA_UARTDataBits = new System.Windows.Forms.Label();
             this.cbSTA_UARTBaudrate = new System.Windows.Forms.ComboBox();
             this.lbSTA_UARTBaudrate = new System.Windows.Forms.Label();
-            this.tbSTA_ReBoot = new System.Windows.Forms.Button();
+            this.btSTA_ReBoot = new System.Windows.Forms.Button();
             this.gbSTA_RELD = new System.Windows.Forms.GroupBox();
             this.lbSTA_ReBoot = new System.Windows.Forms.Label();
             this.gbSTA_WSDNS = new System.Windows.Forms.GroupBox();
@@ -416,9 +416,9 @@ namespace GP_5890_WIFI_SetTool
             this.gbSTA_WSMAC.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numUpDownMacCode)).BeginInit();
             this.gbSTA_TCPTOB.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numUpDownAP_SOCKBTimeOut)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numUpDownSTA_SOCKBTimeOut)).BeginInit();
             this.gbSTA_MAXSK.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numUpDownAP_TCPConnectCount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numUpDownSTA_TCPConnectCount)).BeginInit();
             this.gbSTA_SOCKB.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numUpDownSTA_SOCKBPort)).BeginInit();
             this.gbSTA_TCPTO.SuspendLayout();
@@ -573,7 +573,7 @@ namespace GP_5890_WIFI_SetTool
             // 
             this.gbSTA_TCPTOB.Controls.Add(this.checkBoxSTA_SOCKBTimeOut);
             this.gbSTA_TCPTOB.Controls.Add(this.lbSTA_SOCKBTimeOutUnit);
-            this.gbSTA_TCPTOB.Controls.Add(this.numUpDownAP_SOCKBTimeOut);
+            this.gbSTA_TCPTOB.Controls.Add(this.numUpDownSTA_SOCKBTimeOut);
             this.gbSTA_TCPTOB.Font = new System.Drawing.Font("微软雅黑", 9.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.gbSTA_TCPTOB.ForeColor = System.Drawing.Color.ForestGreen;
             this.gbSTA_TCPTOB.Location = new System.Drawing.Point(0, 452);
@@ -607,33 +607,33 @@ namespace GP_5890_WIFI_SetTool
             this.lbSTA_SOCKBTimeOutUnit.TabIndex = 30;
             this.lbSTA_SOCKBTimeOutUnit.Text = "秒";
             // 
-            // numUpDownAP_SOCKBTimeOut
+            // numUpDownSTA_SOCKBTimeOut
             // 
-            this.numUpDownAP_SOCKBTimeOut.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.numUpDownAP_SOCKBTimeOut.ForeColor = System.Drawing.Color.Black;
-            this.numUpDownAP_SOCKBTimeOut.Location = new System.Drawing.Point(108, 25);
-            this.numUpDownAP_SOCKBTimeOut.Maximum = new decimal(new int[] {
+            this.numUpDownSTA_SOCKBTimeOut.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.numUpDownSTA_SOCKBTimeOut.ForeColor = System.Drawing.Color.Black;
+            this.numUpDownSTA_SOCKBTimeOut.Location = new System.Drawing.Point(108, 25);
+            this.numUpDownSTA_SOCKBTimeOut.Maximum = new decimal(new int[] {
             600,
             0,
             0,
             0});
-            this.numUpDownAP_SOCKBTimeOut.Name = "numUpDownAP_SOCKBTimeOut";
-            this.numUpDownAP_SOCKBTimeOut.Size = new System.Drawing.Size(44, 23);
-            this.numUpDownAP_SOCKBTimeOut.TabIndex = 29;
-            this.numUpDownAP_SOCKBTimeOut.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.numUpDownAP_SOCKBTimeOut.Value = new decimal(new int[] {
+            this.numUpDownSTA_SOCKBTimeOut.Name = "numUpDownSTA_SOCKBTimeOut";
+            this.numUpDownSTA_SOCKBTimeOut.Size = new System.Drawing.Size(44, 23);
+            this.numUpDownSTA_SOCKBTimeOut.TabIndex = 29;
+            this.numUpDownSTA_SOCKBTimeOut.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numUpDownSTA_SOCKBTimeOut.Value = new decimal(new int[] {
             300,
             0,
             0,
             0});
-            this.numUpDownAP_SOCKBTimeOut.ValueChanged += new System.EventHandler(this.numUpDownAP_SOCKBTimeOut_ValueChanged);
+            this.numUpDownSTA_SOCKBTimeOut.ValueChanged += new System.EventHandler(this.numUpDownSTA_SOCKBTimeOut_ValueChanged);
             // 
             // gbSTA_MAXSK
             // 
             this.gbSTA_MAXSK.Controls.Add(this.checkBoxSTA_TCPConnectCount);
             this.gbSTA_MAXSK.Controls.Add(this.lbSTA_MAXSKNote);
             this.gbSTA_MAXSK.Controls.Add(this.lbSTA_TCPConnectCountUint);
-            this.gbSTA_MAXSK.Controls.Add(this.numUpDownAP_TCPConnectCount);
+            this.gbSTA_MAXSK.Controls.Add(this.numUpDownSTA_TCPConnectCount);
             this.gbSTA_MAXSK.Font = new System.Drawing.Font("微软雅黑", 9.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.gbSTA_MAXSK.ForeColor = System.Drawing.Color.ForestGreen;
             this.gbSTA_MAXSK.Location = new System.Drawing.Point(0, 206);
@@ -678,31 +678,31 @@ namespace GP_5890_WIFI_SetTool
             this.lbSTA_TCPConnectCountUint.TabIndex = 30;
             this.lbSTA_TCPConnectCountUint.Text = "个";
             // 
-            // numUpDownAP_TCPConnectCount
+            // numUpDownSTA_TCPConnectCount
             // 
-            this.numUpDownAP_TCPConnectCount.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.numUpDownAP_TCPConnectCount.ForeColor = System.Drawing.Color.Black;
-            this.numUpDownAP_TCPConnectCount.Location = new System.Drawing.Point(108, 25);
-            this.numUpDownAP_TCPConnectCount.Maximum = new decimal(new int[] {
+            this.numUpDownSTA_TCPConnectCount.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.numUpDownSTA_TCPConnectCount.ForeColor = System.Drawing.Color.Black;
+            this.numUpDownSTA_TCPConnectCount.Location = new System.Drawing.Point(108, 25);
+            this.numUpDownSTA_TCPConnectCount.Maximum = new decimal(new int[] {
             5,
             0,
             0,
             0});
-            this.numUpDownAP_TCPConnectCount.Minimum = new decimal(new int[] {
+            this.numUpDownSTA_TCPConnectCount.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numUpDownAP_TCPConnectCount.Name = "numUpDownAP_TCPConnectCount";
-            this.numUpDownAP_TCPConnectCount.Size = new System.Drawing.Size(44, 23);
-            this.numUpDownAP_TCPConnectCount.TabIndex = 29;
-            this.numUpDownAP_TCPConnectCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.numUpDownAP_TCPConnectCount.Value = new decimal(new int[] {
+            this.numUpDownSTA_TCPConnectCount.Name = "numUpDownSTA_TCPConnectCount";
+            this.numUpDownSTA_TCPConnectCount.Size = new System.Drawing.Size(44, 23);
+            this.numUpDownSTA_TCPConnectCount.TabIndex = 29;
+            this.numUpDownSTA_TCPConnectCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numUpDownSTA_TCPConnectCount.Value = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numUpDownAP_TCPConnectCount.ValueChanged += new System.EventHandler(this.numUpDownAP_TCPConnectCount_ValueChanged);
+            this.numUpDownSTA_TCPConnectCount.ValueChanged += new System.EventHandler(this.numUpDownSTA_TCPConnectCount_ValueChanged);
             // 
             // gbSTA_SOCKB
             // 
@@ -1039,22 +1039,22 @@ namespace GP_5890_WIFI_SetTool
             this.lbSTA_UARTBaudrate.TabIndex = 8;
             this.lbSTA_UARTBaudrate.Text = "波特率:";
             // 
-            // tbSTA_ReBoot
+            // btSTA_ReBoot
             // 
-            this.tbSTA_ReBoot.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.tbSTA_ReBoot.ForeColor = System.Drawing.Color.Black;
-            this.tbSTA_ReBoot.Location = new System.Drawing.Point(6, 23);
-            this.tbSTA_ReBoot.Name = "tbSTA_ReBoot";
-            this.tbSTA_ReBoot.Size = new System.Drawing.Size(87, 23);
-            this.tbSTA_ReBoot.TabIndex = 33;
-            this.tbSTA_ReBoot.Text = "立即恢复";
-            this.tbSTA_ReBoot.UseVisualStyleBackColor = true;
-            this.tbSTA_ReBoot.Click += new System.EventHandler(this.tbSTA_ReBoot_Click);
+            this.btSTA_ReBoot.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btSTA_ReBoot.ForeColor = System.Drawing.Color.Black;
+            this.btSTA_ReBoot.Location = new System.Drawing.Point(6, 23);
+            this.btSTA_ReBoot.Name = "btSTA_ReBoot";
+            this.btSTA_ReBoot.Size = new System.Drawing.Size(87, 23);
+            this.btSTA_ReBoot.TabIndex = 33;
+            this.btSTA_ReBoot.Text = "立即恢复";
+            this.btSTA_ReBoot.UseVisualStyleBackColor = true;
+            this.btSTA_ReBoot.Click += new System.EventHandler(this.btSTA_ReBoot_Click);
             // 
             // gbSTA_RELD
             // 
             this.gbSTA_RELD.Controls.Add(this.lbSTA_ReBoot);
-            this.gbSTA_RELD.Controls.Add(this.tbSTA_ReBoot);
+            this.gbSTA_RELD.Controls.Add(this.btSTA_ReBoot);
             this.gbSTA_RELD.Font = new System.Drawing.Font("微软雅黑", 9.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.gbSTA_RELD.ForeColor = System.Drawing.Color.ForestGreen;
             this.gbSTA_RELD.Location = new System.Drawing.Point(0, 808);
@@ -1141,10 +1141,10 @@ namespace GP_5890_WIFI_SetTool
             ((System.ComponentModel.ISupportInitialize)(this.numUpDownMacCode)).EndInit();
             this.gbSTA_TCPTOB.ResumeLayout(false);
             this.gbSTA_TCPTOB.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numUpDownAP_SOCKBTimeOut)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numUpDownSTA_SOCKBTimeOut)).EndInit();
             this.gbSTA_MAXSK.ResumeLayout(false);
             this.gbSTA_MAXSK.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numUpDownAP_TCPConnectCount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numUpDownSTA_TCPConnectCount)).EndInit();
             this.gbSTA_SOCKB.ResumeLayout(false);
             this.gbSTA_SOCKB.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numUpDownSTA_SOCKBPort)).EndInit();
@@ -1170,11 +1170,11 @@ namespace GP_5890_WIFI_SetTool
         public System.Windows.Forms.TextBox tbSTA_MacAddress;
         private System.Windows.Forms.Label lbSTA_MacAddress;
         private System.Windows.Forms.GroupBox gbSTA_TCPTOB;
-        private System.Windows.Forms.NumericUpDown numUpDownAP_SOCKBTimeOut;
+        private System.Windows.Forms.NumericUpDown numUpDownSTA_SOCKBTimeOut;
         private System.Windows.Forms.Label lbSTA_SOCKBTimeOutUnit;
         private System.Windows.Forms.GroupBox gbSTA_MAXSK;
         private System.Windows.Forms.Label lbSTA_TCPConnectCountUint;
-        private System.Windows.Forms.NumericUpDown numUpDownAP_TCPConnectCount;
+        private System.Windows.Forms.NumericUpDown numUpDownSTA_TCPConnectCount;
         private System.Windows.Forms.GroupBox gbSTA_SOCKB;
         private System.Windows.Forms.GroupBox gbSTA_TCPTO;
         private System.Windows.Forms.Label lbSTA_TCPTimeOut;
@@ -1191,7 +1191,7 @@ namespace GP_5890_WIFI_SetTool
         private System.Windows.Forms.Label lbSTA_UARTDataBits;
         private System.Windows.Forms.ComboBox cbSTA_UARTBaudrate;
         private System.Windows.Forms.CheckBox checkBoxSTA_UARTF;
-        private System.Windows.Forms.Button tbSTA_ReBoot;
+        private System.Windows.Forms.Button btSTA_ReBoot;
         private System.Windows.Forms.GroupBox gbSTA_RELD;
         private System.Windows.Forms.Label lbSTA_ReBoot;
         private System.Windows.Forms.Label lbSTA_WAMACNote;

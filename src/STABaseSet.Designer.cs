@@ -28,7 +28,7 @@ namespace GP_5890_WIFI_SetTool
             this.tbSTA_WiFiIPAddress = new System.Windows.Forms.TextBox();
             this.lbSTA_WiFiIPAddress = new System.Windows.Forms.Label();
             this.gbSTA_WorkMode = new System.Windows.Forms.GroupBox();
-            this.lbAP_WorkModeNote = new System.Windows.Forms.Label();
+            this.lbSTA_WorkModeNote = new System.Windows.Forms.Label();
             this.rbSTA_WorkModeAPSTA = new System.Windows.Forms.RadioButton();
             this.rbSTA_WorkModeSTA = new System.Windows.Forms.RadioButton();
             this.rbSTA_WorkModeAP = new System.Windows.Forms.RadioButton();
@@ -44,11 +44,11 @@ namespace GP_5890_WIFI_SetTool
             this.lbSTA_CSIP = new System.Windows.Forms.Label();
             this.lbSTA_Protocol = new System.Windows.Forms.Label();
             this.gbSTA_WSKEY = new System.Windows.Forms.GroupBox();
-            this.lbSTA_WAKEYNote = new System.Windows.Forms.Label();
+            this.lbSTA_WSKEYNote = new System.Windows.Forms.Label();
             this.tbSTA_PassWord = new System.Windows.Forms.TextBox();
             this.cbSTA_Encry = new System.Windows.Forms.ComboBox();
             this.cbSTA_Auth = new System.Windows.Forms.ComboBox();
-            this.lbAP_Encry = new System.Windows.Forms.Label();
+            this.lbSTA_Encry = new System.Windows.Forms.Label();
             this.lbSTA_PassWord = new System.Windows.Forms.Label();
             this.lbSTA_Auth = new System.Windows.Forms.Label();
             this.gbSTA_WSSSID = new System.Windows.Forms.GroupBox();
@@ -189,7 +189,7 @@ namespace GP_5890_WIFI_SetTool
             // 
             // gbSTA_WorkMode
             // 
-            this.gbSTA_WorkMode.Controls.Add(this.lbAP_WorkModeNote);
+            this.gbSTA_WorkMode.Controls.Add(this.lbSTA_WorkModeNote);
             this.gbSTA_WorkMode.Controls.Add(this.rbSTA_WorkModeAPSTA);
             this.gbSTA_WorkMode.Controls.Add(this.rbSTA_WorkModeSTA);
             this.gbSTA_WorkMode.Controls.Add(this.rbSTA_WorkModeAP);
@@ -203,16 +203,16 @@ namespace GP_5890_WIFI_SetTool
             this.gbSTA_WorkMode.TabStop = false;
             this.gbSTA_WorkMode.Text = "工作模式设置";
             // 
-            // lbAP_WorkModeNote
+            // lbSTA_WorkModeNote
             // 
-            this.lbAP_WorkModeNote.AutoSize = true;
-            this.lbAP_WorkModeNote.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbAP_WorkModeNote.ForeColor = System.Drawing.Color.DimGray;
-            this.lbAP_WorkModeNote.Location = new System.Drawing.Point(26, 49);
-            this.lbAP_WorkModeNote.Name = "lbAP_WorkModeNote";
-            this.lbAP_WorkModeNote.Size = new System.Drawing.Size(339, 34);
-            this.lbAP_WorkModeNote.TabIndex = 14;
-            this.lbAP_WorkModeNote.Text = "AP模式的MAC adress是和STA模式的MAC address关联的，\r\n如需改动，请咨询厂家技术人员";
+            this.lbSTA_WorkModeNote.AutoSize = true;
+            this.lbSTA_WorkModeNote.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSTA_WorkModeNote.ForeColor = System.Drawing.Color.DimGray;
+            this.lbSTA_WorkModeNote.Location = new System.Drawing.Point(26, 49);
+            this.lbSTA_WorkModeNote.Name = "lbSTA_WorkModeNote";
+            this.lbSTA_WorkModeNote.Size = new System.Drawing.Size(339, 34);
+            this.lbSTA_WorkModeNote.TabIndex = 14;
+            this.lbSTA_WorkModeNote.Text = "AP模式的MAC adress是和STA模式的MAC address关联的，\r\n如需改动，请咨询厂家技术人员";
             // 
             // rbSTA_WorkModeAPSTA
             // 
@@ -410,11 +410,11 @@ namespace GP_5890_WIFI_SetTool
             // 
             // gbSTA_WSKEY
             // 
-            this.gbSTA_WSKEY.Controls.Add(this.lbSTA_WAKEYNote);
+            this.gbSTA_WSKEY.Controls.Add(this.lbSTA_WSKEYNote);
             this.gbSTA_WSKEY.Controls.Add(this.tbSTA_PassWord);
             this.gbSTA_WSKEY.Controls.Add(this.cbSTA_Encry);
             this.gbSTA_WSKEY.Controls.Add(this.cbSTA_Auth);
-            this.gbSTA_WSKEY.Controls.Add(this.lbAP_Encry);
+            this.gbSTA_WSKEY.Controls.Add(this.lbSTA_Encry);
             this.gbSTA_WSKEY.Controls.Add(this.lbSTA_PassWord);
             this.gbSTA_WSKEY.Controls.Add(this.lbSTA_Auth);
             this.gbSTA_WSKEY.Font = new System.Drawing.Font("微软雅黑", 9.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -427,16 +427,16 @@ namespace GP_5890_WIFI_SetTool
             this.gbSTA_WSKEY.TabStop = false;
             this.gbSTA_WSKEY.Text = "STA加密参数设置";
             // 
-            // lbSTA_WAKEYNote
+            // lbSTA_WSKEYNote
             // 
-            this.lbSTA_WAKEYNote.AutoSize = true;
-            this.lbSTA_WAKEYNote.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbSTA_WAKEYNote.ForeColor = System.Drawing.Color.DimGray;
-            this.lbSTA_WAKEYNote.Location = new System.Drawing.Point(6, 78);
-            this.lbSTA_WAKEYNote.Name = "lbSTA_WAKEYNote";
-            this.lbSTA_WAKEYNote.Size = new System.Drawing.Size(332, 34);
-            this.lbSTA_WAKEYNote.TabIndex = 16;
-            this.lbSTA_WAKEYNote.Text = "设置加密参数和密码等相关参数。密码长度最少8位,最大64位\r\n(若密码为空则不设置)";
+            this.lbSTA_WSKEYNote.AutoSize = true;
+            this.lbSTA_WSKEYNote.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSTA_WSKEYNote.ForeColor = System.Drawing.Color.DimGray;
+            this.lbSTA_WSKEYNote.Location = new System.Drawing.Point(6, 78);
+            this.lbSTA_WSKEYNote.Name = "lbSTA_WSKEYNote";
+            this.lbSTA_WSKEYNote.Size = new System.Drawing.Size(332, 34);
+            this.lbSTA_WSKEYNote.TabIndex = 16;
+            this.lbSTA_WSKEYNote.Text = "设置加密参数和密码等相关参数。密码长度最少8位,最大64位\r\n(若密码为空则不设置)";
             // 
             // tbSTA_PassWord
             // 
@@ -478,16 +478,16 @@ namespace GP_5890_WIFI_SetTool
             this.cbSTA_Auth.TabIndex = 7;
             this.cbSTA_Auth.SelectedIndexChanged += new System.EventHandler(this.cbSTA_Auth_SelectedIndexChanged);
             // 
-            // lbAP_Encry
+            // lbSTA_Encry
             // 
-            this.lbAP_Encry.AutoSize = true;
-            this.lbAP_Encry.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbAP_Encry.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lbAP_Encry.Location = new System.Drawing.Point(192, 27);
-            this.lbAP_Encry.Name = "lbAP_Encry";
-            this.lbAP_Encry.Size = new System.Drawing.Size(59, 17);
-            this.lbAP_Encry.TabIndex = 10;
-            this.lbAP_Encry.Text = "加密算法:";
+            this.lbSTA_Encry.AutoSize = true;
+            this.lbSTA_Encry.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSTA_Encry.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lbSTA_Encry.Location = new System.Drawing.Point(192, 27);
+            this.lbSTA_Encry.Name = "lbSTA_Encry";
+            this.lbSTA_Encry.Size = new System.Drawing.Size(59, 17);
+            this.lbSTA_Encry.TabIndex = 10;
+            this.lbSTA_Encry.Text = "加密算法:";
             // 
             // lbSTA_PassWord
             // 
@@ -609,13 +609,13 @@ namespace GP_5890_WIFI_SetTool
         public System.Windows.Forms.TextBox tbSTA_PassWord;
         private System.Windows.Forms.ComboBox cbSTA_Encry;
         private System.Windows.Forms.ComboBox cbSTA_Auth;
-        private System.Windows.Forms.Label lbAP_Encry;
+        private System.Windows.Forms.Label lbSTA_Encry;
         private System.Windows.Forms.Label lbSTA_PassWord;
         private System.Windows.Forms.Label lbSTA_Auth;
         private System.Windows.Forms.NumericUpDown numUpDownSTA_CSPort;
-        private System.Windows.Forms.Label lbAP_WorkModeNote;
+        private System.Windows.Forms.Label lbSTA_WorkModeNote;
         private System.Windows.Forms.Label lbSTA_NETP;
-        private System.Windows.Forms.Label lbSTA_WAKEYNote;
+        private System.Windows.Forms.Label lbSTA_WSKEYNote;
         private System.Windows.Forms.Label lbSTA_WiFiIPAddressNote;
         private System.Windows.Forms.GroupBox gbSTA_WSSSID;
         private System.Windows.Forms.Label lbSTA_SSIDNote;

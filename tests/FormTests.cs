@@ -101,7 +101,7 @@ namespace GP_5890_WIFI_SetTool.Tests
         {
             Type("apBaseSet", "tbAP_SSID", "BeforeReset");
             Click("btSet");
-            ClickPanelButton("apAdvancedSet", "tbAP_ReBoot");
+            ClickPanelButton("apAdvancedSet", "btAP_ReBoot");
             Assert.Equal("已恢复出厂设置", Status);
             Assert.DoesNotContain("BeforeReset", Query("WAP"));
         }
@@ -111,7 +111,7 @@ namespace GP_5890_WIFI_SetTool.Tests
         {
             Click("btAPSTAMode");
             Type("apstaBaseSet", "tbAP_SSID", "SavedNet");
-            ClickPanelButton("apstaAdvancedSet", "tbAPSTA_SetToBoot");
+            ClickPanelButton("apstaAdvancedSet", "btAPSTA_SetToBoot");
             Assert.Equal("设置并保存为出厂设置成功", Status);
             Type("apstaBaseSet", "tbAP_SSID", "LaterNet");
             Click("btSet");
