@@ -322,8 +322,7 @@ namespace GP_5890_WIFI_SetTool
 
             // The cast requires this control's direct parent to be a GP5890wifiTool. A different
             // parent throws InvalidCastException.
-            GP5890wifiTool tempObj = (GP5890wifiTool)this.Parent;
-            tempObj.RecoverWiFiSet();
+            ((GP5890wifiTool)this.Parent).RecoverWiFiSet();
         } 
     }
 }

@@ -266,20 +266,18 @@ namespace GP_5890_WIFI_SetTool
              
             // The arrays are shared with the base list, not copied, so edits through either list
             // affect both.
-            foreach(string[] aa in apAdvancedSet_cmdList)
+            foreach(string[] row in apAdvancedSet_cmdList)
             {
-                apstaAdvancedSet_cmdList.Add(aa);
+                apstaAdvancedSet_cmdList.Add(row);
             }
             // An empty first element marks the row as unset; the text handler fills in the command
             // prefix only once a MAC is entered.
-            string[] temp_aa1 = new string[] { "", "8888,", "", "\r" };
-            string[] temp_aa2 = new string[] { "", "", "\r" };
             // Inserted at index 1 after the inherited AP rows, so the WSMAC row sits second; the
             // handlers write to [1], so moving this insert breaks them.
-            apstaAdvancedSet_cmdList.Insert(01,temp_aa1);
+            apstaAdvancedSet_cmdList.Insert(1, new string[] { "", "8888,", "", "\r" });
             // Inserted at 6 after the index-1 insert has shifted later rows by one; the DNS
             // handler writes to [6].
-            apstaAdvancedSet_cmdList.Insert(06,temp_aa2);
+            apstaAdvancedSet_cmdList.Insert(6, new string[] { "", "", "\r" });
         }
         private void numUpDownMacCode_ValueChanged(object sender, EventArgs e)
         {
@@ -342,8 +340,7 @@ namespace GP_5890_WIFI_SetTool
         private void btAPSTA_SetToBoot_Click(object sender, EventArgs e)
         {
             // This cast throws if the panel is hosted under any other parent.
-            GP5890wifiTool temp_parent = (GP5890wifiTool)(object)Parent;
-            temp_parent.SetAndSaveToBoot();
+            ((GP5890wifiTool)Parent).SetAndSaveToBoot();
         }
     }
 }

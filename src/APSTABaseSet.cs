@@ -170,7 +170,6 @@ namespace GP_5890_WIFI_SetTool
         }
         private void tbSTA_WiFiGateway_Enter(object sender, EventArgs e)
         {
-            GP5890wifiTool form = (GP5890wifiTool)this.Parent;
             if (tbSTA_WiFiGateway.Text == "")
             {
                 tbSTA_WiFiGateway.Text = "192.168.123.1";

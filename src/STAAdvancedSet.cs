@@ -102,8 +102,7 @@ namespace GP_5890_WIFI_SetTool
             string strHtxt = tbSTA_MacAddress.Text;
             for (int i = 0; i < strHtxt.Length; i++)
             {
-                byte[] data = new byte[strHtxt.Length];
-                data = System.Text.Encoding.ASCII.GetBytes(strHtxt);
+                byte[] data = System.Text.Encoding.ASCII.GetBytes(strHtxt);
                 if ((data[i] >= 48 && data[i] <= 57) || ((data[i] >= 97 && data[i] <= 122) || (data[i] >= 65 && data[i] <= 90)))
                 {
 
